@@ -2,6 +2,10 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class FloatScript : MonoBehaviour {
+	public float frequMin;
+	public float frequMax;
+	public float height;
+	public float randomInterval;
 	public FloatScript () {
 		frequMin = 1f;
 		frequMax = 2.2f;

@@ -2,6 +2,7 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class NewBehaviourScript : MonoBehaviour {
+	public int speed;
 	public NewBehaviourScript () {
 		speed = 10;
 	}
