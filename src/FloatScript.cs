@@ -21,10 +21,8 @@ public partial class FloatScript : MonoBehaviour {
 		// The offset is added to the current y rather than a fixed base, so offsets accumulate.
 		float posArrow = ((this.transform.position.y + (Mathf.Cos((Time.time * randomInterval)) * height)));
 		var posLocal = this.transform.position;
-		var posArrowLocal = posLocal;
-		posArrowLocal.y = posArrow;
-		var posArrowSet = posArrowLocal;
-		this.transform.position = posArrowSet;
+		posLocal.y = posArrow;
+		this.transform.position = posLocal;
 	}
 
 } // class FloatScript
